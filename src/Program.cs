@@ -22,6 +22,10 @@ namespace Webservice_Tools
                 Directory.CreateDirectory(GetAppPath() + "Request");
             }
 
+            // The service calls block the UI thread, and under Mono the HTTP client would post
+            // its continuations back to that thread and wait forever, so the UI thread keeps no
+            // synchronization context.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             Application.Run(new MainForm());
