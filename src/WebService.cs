@@ -78,11 +78,10 @@ namespace Webservice_Tools
             {
                 string login = "<?xml version = '1.0' encoding='Windows-1252' standalone='yes'?><VFPData><login><userid>" + pstrUser + "</userid><pswd>" + pstrPassword + "</pswd><compid>WSSQL</compid></login></VFPData>";
 
-                // This call is outside the try, so a transport error here reaches the caller.
-                LastReponse = Ws.WsLogin(login);
-
                 try
                 {
+                    LastReponse = Ws.WsLogin(login);
+
                     if (!string.IsNullOrEmpty(LastReponse))
                     {
                         WsKey = strings.StrExtract(LastReponse, "<dbkey>", "</dbkey>");
