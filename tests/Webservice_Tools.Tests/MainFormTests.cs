@@ -8,7 +8,6 @@ using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 using LogisticsService;
-using Webservice_Tools;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -53,10 +52,7 @@ namespace Webservice_Tools.Tests
                 Assert.Equal("Logistics Webservice Toolkit", form.Text);
                 Assert.Equal(new[] { "Config", "Request" }, Find<TabControl>(form, "tabControl_Main").TabPages.Cast<TabPage>().Select(page => page.Text));
                 Assert.Contains("Listed", Find<ComboBox>(form, "comboBox_ConfigFile").Items.Cast<string>());
-                Assert.Equal(Url, Find<TextBox>(form, "textBox_Url").Text);
-                Assert.Equal("admin", Find<TextBox>(form, "textBox_User").Text);
-                Assert.Equal("secret", Find<TextBox>(form, "textBox_Pwd").Text);
-                Assert.Equal("KEY1", Find<TextBox>(form, "textBox_WsKey").Text);
+                Assert.Equal(new[] { Url, "admin", "secret", "KEY1" }, Fields(form));
             });
             Delete("Listed.wso");
         }
@@ -133,10 +129,7 @@ namespace Webservice_Tools.Tests
                 Fill(form, Url, "admin", "admin123", "");
                 Find<ComboBox>(form, "comboBox_ConfigFile").SelectedItem = "Picked";
 
-                Assert.Equal("http://picked.example/", Find<TextBox>(form, "textBox_Url").Text);
-                Assert.Equal("picker", Find<TextBox>(form, "textBox_User").Text);
-                Assert.Equal("pwd", Find<TextBox>(form, "textBox_Pwd").Text);
-                Assert.Equal("KEY3", Find<TextBox>(form, "textBox_WsKey").Text);
+                Assert.Equal(new[] { "http://picked.example/", "picker", "pwd", "KEY3" }, Fields(form));
             });
             Delete("Picked.wso");
         }
@@ -309,6 +302,11 @@ namespace Webservice_Tools.Tests
             Find<TextBox>(pForm, "textBox_User").Text = pstrUser;
             Find<TextBox>(pForm, "textBox_Pwd").Text = pstrPassword;
             Find<TextBox>(pForm, "textBox_WsKey").Text = pstrKey;
+        }
+
+        private static string[] Fields(MainForm pForm)
+        {
+            return new[] { "textBox_Url", "textBox_User", "textBox_Pwd", "textBox_WsKey" }.Select(name => Find<TextBox>(pForm, name).Text).ToArray();
         }
 
         private static T Find<T>(Control pParent, string pstrName) where T : Control
