@@ -296,17 +296,19 @@ namespace Webservice_Tools.Tests
             Application.Idle += idle;
         }
 
-        private static void Fill(MainForm pForm, string pstrUrl, string pstrUser, string pstrPassword, string pstrKey)
+        private static readonly string[] FieldNames = { "textBox_Url", "textBox_User", "textBox_Pwd", "textBox_WsKey" };
+
+        private static void Fill(MainForm pForm, params string[] pValues)
         {
-            Find<TextBox>(pForm, "textBox_Url").Text = pstrUrl;
-            Find<TextBox>(pForm, "textBox_User").Text = pstrUser;
-            Find<TextBox>(pForm, "textBox_Pwd").Text = pstrPassword;
-            Find<TextBox>(pForm, "textBox_WsKey").Text = pstrKey;
+            for (int i = 0; i < FieldNames.Length; i++)
+            {
+                Find<TextBox>(pForm, FieldNames[i]).Text = pValues[i];
+            }
         }
 
         private static string[] Fields(MainForm pForm)
         {
-            return new[] { "textBox_Url", "textBox_User", "textBox_Pwd", "textBox_WsKey" }.Select(name => Find<TextBox>(pForm, name).Text).ToArray();
+            return FieldNames.Select(name => Find<TextBox>(pForm, name).Text).ToArray();
         }
 
         private static T Find<T>(Control pParent, string pstrName) where T : Control
@@ -324,7 +326,7 @@ namespace Webservice_Tools.Tests
         /// </summary>
         private static string LastResult()
         {
-            return new DirectoryInfo(Program.GetAppPath() + "temp").GetFiles().OrderBy(file => file.LastWriteTimeUtc).Last().OpenText().ReadToEnd();
+            return File.ReadAllText(new DirectoryInfo(Program.GetAppPath() + "temp").GetFiles().OrderBy(file => file.LastWriteTimeUtc).Last().FullName);
         }
 
         private static void Delete(string pstrPath)
