@@ -76,7 +76,7 @@ namespace Webservice_Tools
         {
             if (_isInit)
             {
-                string login = "<?xml version = '1.0' encoding='Windows-1252' standalone='yes'?><VFPData><login><userid>" + pstrUser + "</userid><pswd>" + pstrPassword + "</pswd><compid>WSSQL</compid></login></VFPData>";
+                string login = "<?xml version = '1.0' encoding='Windows-1252' standalone='yes'?><VFPData><login><userid>" + System.Security.SecurityElement.Escape(pstrUser) + "</userid><pswd>" + System.Security.SecurityElement.Escape(pstrPassword) + "</pswd><compid>WSSQL</compid></login></VFPData>";
 
                 try
                 {
