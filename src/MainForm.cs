@@ -346,7 +346,19 @@ namespace Webservice_Tools
             // Asks the service for the key it has stored. A reply that contains "WsKey" counts as
             // a valid key, and any other reply counts as invalid.
             string strBdy = "<VFPData><query>SELECT vala2 as WsKey FROM[incodes] WHERE tableid = 1 and vala1 = 'WEBSERVICEKEY'</query></VFPData>";
-            string strRes = Program.Ws.Request("WsGetStringQuery", "", strBdy, "");
+            string strRes;
+
+            // As in Execute, a request that cannot run shows its exception text in an element.
+            try
+            {
+                strRes = Program.Ws.Request("WsGetStringQuery", "", strBdy, "");
+            }
+            catch (Exception ex)
+            {
+                webBrowser_Config.Navigate(Program.ResultXmlToFile("<error>" + ex.Message + "</error>"));
+                return;
+            }
+
             if (strRes.Contains("WsKey"))
             {
                 VFPToolkit.strings.StrExtract(strRes, "<WsKey>", "</WsKey>");
