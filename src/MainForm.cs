@@ -83,7 +83,7 @@ namespace Webservice_Tools
             // in comboBox_ConfigFile_SelectedIndexChanged.
             if (File.Exists(Program.GetAppPath() + "LastConf.wso"))
             {
-                string[] lineas = File.ReadAllText(Program.GetAppPath() + "LastConf.wso").Split('\n');
+                string[] lineas = File.ReadAllLines(Program.GetAppPath() + "LastConf.wso");
 
                 foreach (string linea in lineas)
                 {
@@ -257,7 +257,7 @@ namespace Webservice_Tools
         {
             if (File.Exists(Program.GetAppPath() + comboBox_ConfigFile.Text + ".wso"))
             {
-                string[] lineas = File.ReadAllText(Program.GetAppPath() + comboBox_ConfigFile.Text + ".wso").Split('\n');
+                string[] lineas = File.ReadAllLines(Program.GetAppPath() + comboBox_ConfigFile.Text + ".wso");
                 // The fields are cleared first so a value missing from the chosen file does not
                 // carry over from the last one.
                 textBox_Url.Text = "";
