@@ -140,7 +140,8 @@ namespace Webservice_Tools
                 Program.Ws = new WebService(textBox_Url.Text, textBox_User.Text, textBox_Pwd.Text.Trim());
             }
 
-            // Stays "Sucess" unless the catch below runs. Only this word goes into the log line.
+            // Stays "Sucess" unless the request throws or comes back as a transport error. Only
+            // this word goes into the log line.
             string resultRequest = "Sucess";
 
             if (File.Exists(Program.GetAppPath() + @"Request\LasRequest.wsr"))
@@ -172,6 +173,12 @@ namespace Webservice_Tools
                 swt.Restart();
                 result = Program.Ws.Request(comboBox_function.Text, textBox_Header.Text, textBox_Data.Text, textBox_Footer.Text);
                 swt.Stop();
+
+                // The client has already shown a transport error and returns it as "Error : " text.
+                if (result.StartsWith("Error : "))
+                {
+                    resultRequest = "Error";
+                }
             }
             catch (Exception ex)
             {
