@@ -77,6 +77,9 @@ namespace Webservice_Tools.Tests
 
             Assert.False(ws.IsInit);
             Assert.Equal("Invalid user or password", ws.LastException.Message);
+
+            // Markup in a password stays text in the login XML.
+            Assert.Equal("Invalid user or password", new WebService(Url, "admin", "admin&<123>").LastException.Message);
         }
 
         [Fact]
@@ -100,6 +103,10 @@ namespace Webservice_Tools.Tests
                 Find<TextBox>(form, "textBox_WsKey").Text = "OTHER";
                 Find<Button>(form, "button_validWS").PerformClick();
                 Assert.Equal("<xml>Invalid Key</xml>", LastResult());
+
+                Find<TextBox>(form, "textBox_Url").Text = "";
+                Find<Button>(form, "button_validWS").PerformClick();
+                Assert.Equal("<error>Web Service has not been initialized correctly</error>", LastResult());
             });
         }
 
@@ -123,6 +130,8 @@ namespace Webservice_Tools.Tests
         public void LoadConfig_FillsFieldsFromPickedFile()
         {
             Program.SaveWsoFile(Program.GetAppPath() + "Picked.wso", "http://picked.example/", "picker", "pwd", "KEY3");
+            // A file written on Windows ends its lines with \r\n.
+            File.WriteAllText(Program.GetAppPath() + "Windows.wso", "WSSQLURL=http://windows.example/\r\nUSER=win\r\nPWD=pwd\r\nKEY=KEY5\r\n");
 
             Run(form =>
             {
@@ -130,8 +139,12 @@ namespace Webservice_Tools.Tests
                 Find<ComboBox>(form, "comboBox_ConfigFile").SelectedItem = "Picked";
 
                 Assert.Equal(new[] { "http://picked.example/", "picker", "pwd", "KEY3" }, Fields(form));
+
+                Find<ComboBox>(form, "comboBox_ConfigFile").SelectedItem = "Windows";
+                Assert.Equal(new[] { "http://windows.example/", "win", "pwd", "KEY5" }, Fields(form));
             });
             Delete("Picked.wso");
+            Delete("Windows.wso");
         }
 
         [Fact]
@@ -183,6 +196,14 @@ namespace Webservice_Tools.Tests
 
                 Assert.Equal("<error>Web Service has not been initialized correctly</error>", LastResult());
                 Assert.Contains("(WsGetStringQuery) Error ", Find<TextBox>(form, "textBox_log").Text);
+
+                // A closed port: the client shows the transport error and returns it as text.
+                Find<TextBox>(form, "textBox_Url").Text = "http://localhost:" + FreePort() + "/";
+                Find<TextBox>(form, "textBox_WsKey").Text = ServiceWcf.Key;
+                AnswerDialog(null);
+                Find<Button>(form, "button_Execute").PerformClick();
+                Assert.StartsWith("Error : ", LastResult());
+                Assert.Matches(@"Req 1 \(WsGetStringQuery\) Error \d+ms$", Find<TextBox>(form, "textBox_log").Text);
             });
         }
 
@@ -199,7 +220,7 @@ namespace Webservice_Tools.Tests
                 Find<TextBox>(form, "textBox_Header").Text = "<h/>";
                 Find<TextBox>(form, "textBox_Data").Text = "<d/>";
                 Find<TextBox>(form, "textBox_Footer").Text = "<f/>";
-                AnswerFileDialog(file);
+                AnswerDialog(file);
                 Find<Button>(form, "button_SaveRequest").PerformClick();
             });
 
@@ -216,7 +237,7 @@ namespace Webservice_Tools.Tests
             Run(form =>
             {
                 Find<TabControl>(form, "tabControl_Main").SelectedIndex = 1;
-                AnswerFileDialog(file);
+                AnswerDialog(file);
                 Find<Button>(form, "button_load").PerformClick();
 
                 Assert.Equal("WsLoaded", Find<ComboBox>(form, "comboBox_function").Text);
@@ -276,10 +297,10 @@ namespace Webservice_Tools.Tests
         }
 
         /// <summary>
-        /// Answers the next file dialog as a user does: types pstrFile as the file name and presses
-        /// the dialog's accept button.
+        /// Answers the next dialog as a user does: types pstrFile, unless null, as the file name and
+        /// presses the dialog's accept button.
         /// </summary>
-        private static void AnswerFileDialog(string pstrFile)
+        private static void AnswerDialog(string pstrFile)
         {
             EventHandler idle = null;
             idle = delegate
@@ -289,7 +310,12 @@ namespace Webservice_Tools.Tests
                 if (dialog != null)
                 {
                     Application.Idle -= idle;
-                    All(dialog).OfType<ComboBox>().Single(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = pstrFile;
+
+                    if (pstrFile != null)
+                    {
+                        All(dialog).OfType<ComboBox>().Single(box => box.DropDownStyle == ComboBoxStyle.DropDown).Text = pstrFile;
+                    }
+
                     dialog.AcceptButton.PerformClick();
                 }
             };
