@@ -113,7 +113,6 @@ namespace Webservice_Tools
         {
             if (_isInit)
             {
-                _isInit = true;
                 WsKey = pstrKey;
             }
         }
