@@ -368,7 +368,6 @@ namespace Webservice_Tools
 
             if (strRes.Contains("WsKey"))
             {
-                VFPToolkit.strings.StrExtract(strRes, "<WsKey>", "</WsKey>");
                 webBrowser_Config.Navigate(Program.ResultXmlToFile("<xml>Key is Valid</xml>"));
             }
             else
