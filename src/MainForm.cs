@@ -380,7 +380,7 @@ namespace Webservice_Tools
         {
             // The temp folder is removed with its contents on every close. The current settings
             // and request are then saved so the next start can reload them.
-            if (Directory.Exists(Program.GetAppPath() + @"temp\") == true)
+            if (Directory.Exists(Program.GetAppPath() + @"temp\"))
             {
                  Directory.Delete(Program.GetAppPath() + @"temp\", true);
             }
