@@ -314,20 +314,13 @@ namespace Webservice_Tools
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string[] data = new string[6];
-                // Only entries 1 to 4 are used to fill the form.
-                data[0] = ".T.";
                 string source = File.ReadAllText(openFileDialog.FileName);
                 // Each part sits between a start marker and an end marker, the same ones
                 // SaveRequest writes. Data is stored under FIL.
-                data[1] = VFPToolkit.strings.StrExtract(source, "*-*REQ=", "**REQ*/");
-                data[2] = VFPToolkit.strings.StrExtract(source, "*-*HEA=", "**HEA*/");
-                data[3] = VFPToolkit.strings.StrExtract(source, "*-*FIL=", "**FIL*/");
-                data[4] = VFPToolkit.strings.StrExtract(source, "*-*FOO=", "**FOO*/");
-                comboBox_function.Text = data[1];
-                textBox_Header.Text = data[2];
-                textBox_Data.Text = data[3];
-                textBox_Footer.Text = data[4];
+                comboBox_function.Text = VFPToolkit.strings.StrExtract(source, "*-*REQ=", "**REQ*/");
+                textBox_Header.Text = VFPToolkit.strings.StrExtract(source, "*-*HEA=", "**HEA*/");
+                textBox_Data.Text = VFPToolkit.strings.StrExtract(source, "*-*FIL=", "**FIL*/");
+                textBox_Footer.Text = VFPToolkit.strings.StrExtract(source, "*-*FOO=", "**FOO*/");
             }
         }
 
